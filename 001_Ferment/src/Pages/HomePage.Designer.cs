@@ -1,0 +1,60 @@
+namespace Ferment.Pages
+{
+    partial class HomePage
+    {
+        /// <summary> 
+        /// 必需的设计器变量。
+        /// </summary>
+        private System.ComponentModel.IContainer components = null;
+
+        /// <summary> 
+        /// 清理所有正在使用的资源。
+        /// </summary>
+        /// <param name="disposing">如果应释放托管资源，为 true；否则为 false。</param>
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+
+        #region 组件设计器生成的代码
+
+        /// <summary> 
+        /// 设计器支持所需的方法 - 不要修改
+        /// 使用代码编辑器修改此方法的内容。
+        /// </summary>
+        private void InitializeComponent()
+        {
+            this.vContent = new System.Windows.Forms.FlowLayoutPanel();
+            this.SuspendLayout();
+            // 
+            // vContent
+            // 
+            this.vContent.AutoSize = true;
+            this.vContent.Dock = System.Windows.Forms.DockStyle.Top;
+            this.vContent.Location = new System.Drawing.Point(0, 0);
+            this.vContent.Name = "vContent";
+            this.vContent.Size = new System.Drawing.Size(600, 0);
+            this.vContent.TabIndex = 0;
+            // 
+            // HomePage
+            // 
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.None;
+            this.AutoScroll = true;
+            this.BackColor = System.Drawing.Color.Transparent;
+            this.Controls.Add(this.vContent);
+            this.Name = "HomePage";
+            this.Size = new System.Drawing.Size(600, 600);
+            this.ResumeLayout(false);
+            this.PerformLayout();
+
+        }
+
+        #endregion
+
+        private System.Windows.Forms.FlowLayoutPanel vContent;
+    }
+}
