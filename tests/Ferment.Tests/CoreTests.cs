@@ -13,7 +13,7 @@ namespace Ferment.Tests
     /// </summary>
     public class CoreTests
     {
-        private static FermentModel Plant(string levels)
+        internal static FermentModel Plant(string levels)
         {
             TestDb.Fresh();
             Device.Levels(levels);
@@ -31,7 +31,7 @@ namespace Ferment.Tests
             return tank;
         }
 
-        private static void Stop()
+        internal static void Stop()
         {
             CoreManager.Stop();
             // The polling threads end after their current one-second pause.
