@@ -7,6 +7,7 @@ using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Threading;
+using Modbus.Device;
 
 namespace DeviceStandIn
 {
@@ -184,7 +185,7 @@ namespace DeviceStandIn
         private static void Instruments(Stream stream)
         {
             var request = Read(stream, 8);
-            while (!CrcValid(request))
+            while (!Crc.IsValid(request))
             {
                 request = request.Skip(1).Concat(Read(stream, 1)).ToArray();
             }
@@ -210,8 +211,7 @@ namespace DeviceStandIn
                 reply = new byte[] { request[0], 3, (byte)(count * 2) }
                     .Concat(registers.Skip(start).Take(count).SelectMany(r => new[] { (byte)(r >> 8), (byte)r })).ToArray();
             }
-            var crc = Crc(reply, reply.Length);
-            Send(stream, "instruments", reply.Concat(new[] { (byte)crc, (byte)(crc >> 8) }).ToArray());
+            Send(stream, "instruments", Crc.Append(reply));
         }
 
         private static Dictionary<int, List<ushort>> Registers()
@@ -232,26 +232,6 @@ namespace DeviceStandIn
                 }
             }
             return result;
-        }
-
-        private static ushort Crc(byte[] data, int length)
-        {
-            ushort crc = 0xFFFF;
-            for (int i = 0; i < length; i++)
-            {
-                crc ^= data[i];
-                for (int bit = 0; bit < 8; bit++)
-                {
-                    crc = (crc & 1) != 0 ? (ushort)((crc >> 1) ^ 0xA001) : (ushort)(crc >> 1);
-                }
-            }
-            return crc;
-        }
-
-        private static bool CrcValid(byte[] frame)
-        {
-            var crc = Crc(frame, frame.Length - 2);
-            return frame[frame.Length - 2] == (byte)crc && frame[frame.Length - 1] == (byte)(crc >> 8);
         }
 
         #endregion
