@@ -5,7 +5,9 @@ using FermentCore;
 using FermentDb;
 using FermentDb.Models;
 using Pond.Controls;
+using System.Collections.Generic;
 using System.Linq;
+using System.Threading;
 using System.Windows.Forms;
 using Xunit;
 
@@ -96,6 +98,12 @@ namespace Ferment.Tests
                 {
                     f.SetData(ComData.GetList().First());
                     f.Show();
+                    // The polling thread's level queries reach the log on the form's own thread.
+                    var log = Ui.Get<RichTextBox>(f, "vLog");
+                    var threads = new List<int>();
+                    log.TextChanged += (s, e) => threads.Add(Thread.CurrentThread.ManagedThreadId);
+                    Assert.True(Device.WaitFor(() => { Application.DoEvents(); return log.Text.Contains("获取高低位成功"); }));
+                    Assert.All(threads.ToArray(), t => Assert.Equal(Thread.CurrentThread.ManagedThreadId, t));
                     Ui.Text(f, "vNum", 3);
                     Ui.Call(f, "vOpen_Click");
                     Assert.True(board.QueryValve(3));
@@ -112,7 +120,8 @@ namespace Ferment.Tests
                     Assert.False(board.QueryValve(30));
                     Ui.Call(f, "vHighLow_Click");
                     Assert.True(board.BHigh && !board.AHigh);
-                    Assert.Contains("打开阀3成功", Ui.Get<RichTextBox>(f, "vLog").Text);
+                    Application.DoEvents();
+                    Assert.Contains("打开阀3成功", log.Text);
                     f.Close();
                 }
                 Assert.False(board.IsDebug);

@@ -80,7 +80,8 @@ namespace Ferment.Widgets
         }
         private void DeviceMain_Log(string log)
         {
-            vLog.AppendText(string.Format("{0:yyyy-MM-dd HH:mm:ss fff}", DateTime.Now) + "|" + log + "\n");
+            string line = string.Format("{0:yyyy-MM-dd HH:mm:ss fff}", DateTime.Now) + "|" + log + "\n";
+            BeginInvoke((Action)(() => vLog.AppendText(line)));
         }
 
         private void vLog_ContentsResized(object sender, ContentsResizedEventArgs e)
