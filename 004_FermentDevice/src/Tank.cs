@@ -113,22 +113,29 @@ namespace FermentDevice
                     // message id.
                     byte[] buf = ValveCmd.GetCmd(getMessageId(), ADDR, ValveCmd.CmdType.SLAVE_CMD_VALVE, (byte)ValveCmd.ValveParam.SLAVE_VALVE_OPEN, num);
                     bool res = false;
+                    bool done = true;
                     int i = 0;
                     for (; !res && i < TIMEOUT_NUM; i++)
                     {
                         SendLog("打开阀：" + num.ToString());
                         Port.Write(buf, 0, buf.Length);
                         // Byte 13 of the reply is read as a result flag. A value of 0 is counted
-                        // and logged as failed, but res still comes back true and the cache is
-                        // still updated as opened.
+                        // and logged as failed; it is an answer, so it is not retried.
                         res = GetRes(buf, (rs) =>
                         {
                             if (rs[13] == 0)
                             {
                                 FailCount++;
                                 SendErrorLog($"打开阀{num}失败");
+                                done = false;
                             }
                         });
+                    }
+                    if (res && !done)
+                    {
+                        // The cache keeps the valve's last state.
+                        SendLog("打开阀" + num.ToString() + "失败\n");
+                        return false;
                     }
                     if (res)
                     {
@@ -208,6 +215,7 @@ namespace FermentDevice
                 {
                     byte[] buf = ValveCmd.GetCmd(getMessageId(), ADDR, ValveCmd.CmdType.SLAVE_CMD_VALVE, (byte)ValveCmd.ValveParam.SLAVE_VALVE_CLOSE, num);
                     bool res = false;
+                    bool done = true;
                     int i = 0;
                     for (; !res && i < TIMEOUT_NUM; i++)
                     {
@@ -215,14 +223,20 @@ namespace FermentDevice
                         Port.Write(buf, 0, buf.Length);
                         res = GetRes(buf, (rs) =>
                         {
-                            // Same reply check as OpenValve: a zero at byte 13 is only counted and
-                            // logged, and the close is still reported as successful.
+                            // Same reply check as OpenValve: a zero at byte 13 means the valve
+                            // did not close.
                             if (rs[13] == 0)
                             {
                                 FailCount++;
                                 SendErrorLog($"关闭阀{num}失败");
+                                done = false;
                             }
                         });
+                    }
+                    if (res && !done)
+                    {
+                        SendLog("关闭阀" + num.ToString() + "失败\n");
+                        return false;
                     }
                     if (res)
                     {

@@ -127,6 +127,11 @@ namespace DeviceStandIn
             {
                 if (cmd == 0x11)
                 {
+                    if (Stuck().Contains(value))
+                    {
+                        Log("valve " + value + " stuck");
+                        return 0;
+                    }
                     for (int i = 1; i <= MAX_VALVE; i++)
                     {
                         if (value == 0xFF00 || value == i)
@@ -147,6 +152,17 @@ namespace DeviceStandIn
                 }
                 return 1;
             }
+        }
+
+        /// <summary>
+        /// The file "stuck" names valves that do not switch, such as "7 12": a command for one of
+        /// them is answered with a zero result and changes nothing.
+        /// </summary>
+        private static List<int> Stuck()
+        {
+            var file = Path.Combine(sDir, "stuck");
+            var text = File.Exists(file) ? File.ReadAllText(file) : string.Empty;
+            return text.Split(new[] { ' ', '\n', '\r', '\t' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToList();
         }
 
         /// <summary>

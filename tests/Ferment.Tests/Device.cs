@@ -24,6 +24,14 @@ namespace Ferment.Tests
             File.WriteAllText(Path.Combine(Dir, "registers"), text);
         }
 
+        /// <summary>
+        /// Valves that the board answers with a zero result and leaves as they are.
+        /// </summary>
+        public static void Stuck(string valves)
+        {
+            File.WriteAllText(Path.Combine(Dir, "stuck"), valves);
+        }
+
         public static bool WaitFor(Func<bool> condition, int seconds = 8)
         {
             var end = DateTime.Now.AddSeconds(seconds);

@@ -29,9 +29,21 @@ namespace Ferment.Tests
                 Assert.True(tank.Valves.Values.All(v => v == ValveCmd.ValveParam.SLAVE_VALVE_CLOSE));
                 Assert.False(tank.QueryValve(1));
                 Assert.Equal(0, tank.FailCount);
+
+                // A valve that the board answers with a zero result keeps its last state.
+                Device.Stuck("7");
+                Assert.False(tank.OpenValve(7));
+                Assert.Equal(ValveCmd.ValveParam.SLAVE_VALVE_CLOSE, tank.GetValveStatus(7));
+                Device.Stuck("");
+                Assert.True(tank.OpenValve(7));
+                Device.Stuck("7");
+                Assert.False(tank.CloseValve(7));
+                Assert.Equal(ValveCmd.ValveParam.SLAVE_VALVE_OPEN, tank.GetValveStatus(7));
+                Assert.Equal(2, tank.FailCount);
             }
             finally
             {
+                Device.Stuck("");
                 tank.Close();
             }
         }
