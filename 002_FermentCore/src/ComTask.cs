@@ -43,7 +43,9 @@ namespace FermentCore
                     }
                 }
                 catch (Exception)
-                { }
+                {
+                    Thread.Sleep(1000);
+                }
             }
         }
         private void runCollector()
@@ -75,7 +77,7 @@ namespace FermentCore
         private void runMain()
         {
             // Throws while DeviceManager has not yet created this main; the exception lands in
-            // task and the sleep below is skipped, so the loop retries at once.
+            // task, which pauses one second before the next try.
             DeviceManager.Mains[mData.Id].GetHighLow();
             Thread.Sleep(1000);
         }

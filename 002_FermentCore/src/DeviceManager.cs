@@ -1,5 +1,6 @@
 using FermentDb.Models;
 using System;
+using System.Collections.Concurrent;
 using System.Collections.Generic;
 using System.Threading;
 
@@ -15,16 +16,17 @@ namespace FermentCore
         /// loops rely on to look up the port name.
         /// </summary>
         static Dictionary<int, ComModel> mCom = new Dictionary<int, ComModel>();
-        static Dictionary<int, FermentDevice.FermentCollector> mCollectors = new Dictionary<int, FermentDevice.FermentCollector>();
-        static Dictionary<int, FermentDevice.Tank> mMains = new Dictionary<int, FermentDevice.Tank>();
-        public static Dictionary<int, FermentDevice.FermentCollector> Collectors
+        // The polling, control and screen threads read these while this thread rebuilds them.
+        static ConcurrentDictionary<int, FermentDevice.FermentCollector> mCollectors = new ConcurrentDictionary<int, FermentDevice.FermentCollector>();
+        static ConcurrentDictionary<int, FermentDevice.Tank> mMains = new ConcurrentDictionary<int, FermentDevice.Tank>();
+        public static ConcurrentDictionary<int, FermentDevice.FermentCollector> Collectors
         {
             get
             {
                 return mCollectors;
             }
         }
-        public static Dictionary<int, FermentDevice.Tank> Mains
+        public static ConcurrentDictionary<int, FermentDevice.Tank> Mains
         {
             get
             {
@@ -61,12 +63,12 @@ namespace FermentCore
                             mCom.Add(item.Id, item);
                             if (item.Kind == 0)
                             {
-                                mMains.Add(item.Id, new FermentDevice.Tank());
+                                mMains.TryAdd(item.Id, new FermentDevice.Tank());
                                 mMains[item.Id].Open(item.Com);
                             }
                             else if (item.Kind == 1)
                             {
-                                mCollectors.Add(item.Id, new FermentDevice.FermentCollector());
+                                mCollectors.TryAdd(item.Id, new FermentDevice.FermentCollector());
                                 mCollectors[item.Id].Open(item.Com);
                             }
                         }

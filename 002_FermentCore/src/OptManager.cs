@@ -1,6 +1,6 @@
 using FermentDevice;
 using System;
-using System.Collections.Generic;
+using System.Collections.Concurrent;
 using System.Threading;
 
 namespace FermentCore
@@ -40,18 +40,19 @@ namespace FermentCore
         }
         /// <summary>
         /// Entries appear on first use by makeFermentStatus, so an absent key means nothing has
-        /// been switched for that record.
+        /// been switched for that record. Operator toggles add entries while the control loop
+        /// reads them on its own thread.
         /// </summary>
-        static Dictionary<int, FermentStatusInfo> mFermentStatus = new Dictionary<int, FermentStatusInfo>();//发酵液状态
-        static Dictionary<int, DosingStatusInfo> mDosingStatus = new Dictionary<int, DosingStatusInfo>();//配液状态
-        public static Dictionary<int, FermentStatusInfo> FermentStatus
+        static ConcurrentDictionary<int, FermentStatusInfo> mFermentStatus = new ConcurrentDictionary<int, FermentStatusInfo>();//发酵液状态
+        static ConcurrentDictionary<int, DosingStatusInfo> mDosingStatus = new ConcurrentDictionary<int, DosingStatusInfo>();//配液状态
+        public static ConcurrentDictionary<int, FermentStatusInfo> FermentStatus
         {
             get
             {
                 return mFermentStatus;
             }
         }
-        public static Dictionary<int, DosingStatusInfo> DosingStatus
+        public static ConcurrentDictionary<int, DosingStatusInfo> DosingStatus
         {
             get
             {
@@ -66,7 +67,7 @@ namespace FermentCore
         {
             if (!mFermentStatus.ContainsKey(id))
             {
-                mFermentStatus.Add(id, new FermentStatusInfo());
+                mFermentStatus.TryAdd(id, new FermentStatusInfo());
             }
         }
 
@@ -276,19 +277,31 @@ namespace FermentCore
                 makeFermentStatus(data.Id);
                 if (!mFermentStatus[data.Id].IsDosing)
                 {
-                    // Return values are not checked, so the flag is set even if a single valve
-                    // fails.
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.DosingPort);
-                    DeviceManager.Mains[data.Dosing.MainId].OpenValve((ushort)data.Dosing.OutPort);
-                    DeviceManager.Mains[data.Dosing.MainId].OpenValve((ushort)data.Dosing.PumpPort);
-                    mFermentStatus[data.Id].IsDosing = true;
+                    // Every valve is always sent its command (& does not short-circuit); the flag
+                    // changes only when all of them switched.
+                    if (DeviceManager.Mains[data.MainId].OpenValve((ushort)data.DosingPort)
+                        & DeviceManager.Mains[data.Dosing.MainId].OpenValve((ushort)data.Dosing.OutPort)
+                        & DeviceManager.Mains[data.Dosing.MainId].OpenValve((ushort)data.Dosing.PumpPort))
+                    {
+                        mFermentStatus[data.Id].IsDosing = true;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
                 else
                 {
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.DosingPort);
-                    DeviceManager.Mains[data.Dosing.MainId].CloseValve((ushort)data.Dosing.OutPort);
-                    DeviceManager.Mains[data.Dosing.MainId].CloseValve((ushort)data.Dosing.PumpPort);
-                    mFermentStatus[data.Id].IsDosing = false;
+                    if (DeviceManager.Mains[data.MainId].CloseValve((ushort)data.DosingPort)
+                        & DeviceManager.Mains[data.Dosing.MainId].CloseValve((ushort)data.Dosing.OutPort)
+                        & DeviceManager.Mains[data.Dosing.MainId].CloseValve((ushort)data.Dosing.PumpPort))
+                    {
+                        mFermentStatus[data.Id].IsDosing = false;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
             }
             catch (Exception)
@@ -335,15 +348,27 @@ namespace FermentCore
                 makeFermentStatus(data.Id);
                 if (!mFermentStatus[data.Id].IsDeliver)
                 {
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort);
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.DeliverPort);
-                    mFermentStatus[data.Id].IsDeliver = true;
+                    if (DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort)
+                        & DeviceManager.Mains[data.MainId].OpenValve((ushort)data.DeliverPort))
+                    {
+                        mFermentStatus[data.Id].IsDeliver = true;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
                 else
                 {
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort);
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.DeliverPort);
-                    mFermentStatus[data.Id].IsDeliver = false;
+                    if (DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort)
+                        & DeviceManager.Mains[data.MainId].CloseValve((ushort)data.DeliverPort))
+                    {
+                        mFermentStatus[data.Id].IsDeliver = false;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
             }
             catch (Exception)
@@ -389,19 +414,31 @@ namespace FermentCore
                 makeFermentStatus(data.Id);
                 if (!mFermentStatus[data.Id].IsReflux)
                 {
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort);
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.RefluxPort);
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.PumpPort);
-                    mFermentStatus[data.Id].IsReflux = true;
+                    if (DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort)
+                        & DeviceManager.Mains[data.MainId].OpenValve((ushort)data.RefluxPort)
+                        & DeviceManager.Mains[data.MainId].OpenValve((ushort)data.PumpPort))
+                    {
+                        mFermentStatus[data.Id].IsReflux = true;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
                 else
                 {
                     // On stop the pump is switched off first, before its outlet and reflux valves
                     // close.
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.PumpPort);//关双动泵
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort);//关输送
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.RefluxPort);//关回流
-                    mFermentStatus[data.Id].IsReflux = false;
+                    if (DeviceManager.Mains[data.MainId].CloseValve((ushort)data.PumpPort)//关双动泵
+                        & DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort)//关输送
+                        & DeviceManager.Mains[data.MainId].CloseValve((ushort)data.RefluxPort))//关回流
+                    {
+                        mFermentStatus[data.Id].IsReflux = false;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
             }
             catch (Exception)
@@ -446,13 +483,25 @@ namespace FermentCore
                 makeFermentStatus(data.Id);
                 if (!mFermentStatus[data.Id].IsExpel)
                 {
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.ExpelPort);
-                    mFermentStatus[data.Id].IsExpel = true;
+                    if (DeviceManager.Mains[data.MainId].OpenValve((ushort)data.ExpelPort))
+                    {
+                        mFermentStatus[data.Id].IsExpel = true;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
                 else
                 {
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.ExpelPort);
-                    mFermentStatus[data.Id].IsExpel = false;
+                    if (DeviceManager.Mains[data.MainId].CloseValve((ushort)data.ExpelPort))
+                    {
+                        mFermentStatus[data.Id].IsExpel = false;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
             }
             catch (Exception)
@@ -471,7 +520,7 @@ namespace FermentCore
         {
             if (!mDosingStatus.ContainsKey(id))
             {
-                mDosingStatus.Add(id, new DosingStatusInfo());
+                mDosingStatus.TryAdd(id, new DosingStatusInfo());
             }
         }
         public static string DosingCold(FermentDb.Models.DosingModel data)
@@ -620,15 +669,27 @@ namespace FermentCore
                 makeDosingStatus(data.Id);
                 if (!mDosingStatus[data.Id].IsExpel)
                 {
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.ExpelPort);
-                    DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort);
-                    mDosingStatus[data.Id].IsExpel = true;
+                    if (DeviceManager.Mains[data.MainId].OpenValve((ushort)data.ExpelPort)
+                        & DeviceManager.Mains[data.MainId].OpenValve((ushort)data.OutPort))
+                    {
+                        mDosingStatus[data.Id].IsExpel = true;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
                 else
                 {
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.ExpelPort);
-                    DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort);
-                    mDosingStatus[data.Id].IsExpel = false;
+                    if (DeviceManager.Mains[data.MainId].CloseValve((ushort)data.ExpelPort)
+                        & DeviceManager.Mains[data.MainId].CloseValve((ushort)data.OutPort))
+                    {
+                        mDosingStatus[data.Id].IsExpel = false;
+                    }
+                    else
+                    {
+                        return "操作失败";
+                    }
                 }
             }
             catch (Exception)
@@ -653,8 +714,9 @@ namespace FermentCore
                     foreach (var fd in FermentDb.FermentData.GetList())
                     {
                         // HighLow 1 reads the A level pair on the main, 2 or more the B pair; 0
-                        // turns off all automatic stops for the record.
-                        if (fd.HighLow > 0)
+                        // turns off all automatic stops for the record. A record whose main is
+                        // not built is skipped, so the records after it still get their stops.
+                        if (fd.HighLow > 0 && DeviceManager.Mains.ContainsKey(fd.MainId))
                         {
                             bool ishigh = fd.HighLow == 1 ? DeviceManager.Mains[fd.MainId].AHigh : DeviceManager.Mains[fd.MainId].BHigh;
                             bool islow = fd.HighLow == 1 ? DeviceManager.Mains[fd.MainId].ALow : DeviceManager.Mains[fd.MainId].BLow;
@@ -711,7 +773,8 @@ namespace FermentCore
                                 }
                             }
                             if (fd.DosingStop == 1
-                                && fd.Dosing != null)
+                                && fd.Dosing != null
+                                && DeviceManager.Mains.ContainsKey(fd.Dosing.MainId))
                             {
                                 // Despite its name this reads the dosing tank's low sensor; dosing
                                 // stops once that tank falls below low.
@@ -737,7 +800,7 @@ namespace FermentCore
                     // Dosing tanks only have high-level stops for cooling and hot valves.
                     foreach (var fd in FermentDb.DosingData.GetList())
                     {
-                        if (fd.HighLow > 0)
+                        if (fd.HighLow > 0 && DeviceManager.Mains.ContainsKey(fd.MainId))
                         {
                             bool ishigh = fd.HighLow == 1 ? DeviceManager.Mains[fd.MainId].AHigh : DeviceManager.Mains[fd.MainId].BHigh;//高低位
                             bool islow = fd.HighLow == 1 ? DeviceManager.Mains[fd.MainId].ALow : DeviceManager.Mains[fd.MainId].BLow;//高低位
@@ -780,6 +843,9 @@ namespace FermentCore
         {
             if (!mIsRun)
             {
+                // A loop that Stop has flagged may still be in its pause; it ends before a new one
+                // starts, so two loops never switch valves together.
+                mThread?.Join();
                 mIsRun = true;
                 mThread = new Thread(task);
                 mThread.Start();

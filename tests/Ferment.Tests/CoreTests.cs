@@ -1,6 +1,8 @@
 using FermentCore;
 using FermentDb;
 using FermentDb.Models;
+using System;
+using System.Diagnostics;
 using System.Linq;
 using System.Threading;
 using Xunit;
@@ -52,6 +54,14 @@ namespace Ferment.Tests
                 Assert.True(col.IsOpen);
                 Assert.Equal(new[] { true, false, false, true }, new[] { main.AHigh, main.ALow, main.BHigh, main.BLow });
                 Assert.Equal(new[] { 7.12, 25.3 }, col.StatusDict[3].Data);
+
+                // A task whose main is not built yet tries again each second, not at once.
+                var early = new ComTask(new ComModel { Id = 999, Kind = ComData.KIND_CTRL });
+                var cpu = Process.GetCurrentProcess().TotalProcessorTime;
+                early.Start();
+                Thread.Sleep(2000);
+                early.Stop();
+                Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromSeconds(1));
             }
             finally
             {
@@ -65,6 +75,8 @@ namespace Ferment.Tests
             var tank = Plant("");
             try
             {
+                // A tank listed first, on a main that is not built, leaves the level stops of the rest running.
+                FermentData.ToAdd(new FermentModel { No = 0, MainId = 999, HighLow = 1, ColdStop = 1 });
                 var main = DeviceManager.Mains[tank.MainId];
                 Assert.Equal("", OptManager.FermentStir(tank));
                 Assert.True(OptManager.FermentStatus[tank.Id].IsStir);
@@ -80,9 +92,23 @@ namespace Ferment.Tests
                 Device.Levels("AHigh=1");
                 Assert.True(Device.WaitFor(() => !OptManager.FermentStatus[tank.Id].IsCold));
                 Assert.False(main.QueryValve(4));
+
+                // Deliver and dosing answer a failure, and stay off, when one of their valves sticks.
+                var full = new FermentModel { Id = tank.Id, MainId = tank.MainId, OutPort = 8, DeliverPort = 9, DosingPort = 10,
+                    Dosing = new DosingModel { MainId = tank.MainId, OutPort = 11, PumpPort = 12 } };
+                Device.Stuck("9");
+                Assert.Equal("操作失败", OptManager.FermentDeliver(full));
+                Assert.False(OptManager.FermentStatus[tank.Id].IsDeliver);
+                Device.Stuck("12");
+                Assert.Equal("操作失败", OptManager.FermentDosing(full));
+                Assert.False(OptManager.FermentStatus[tank.Id].IsDosing);
+                Device.Stuck("");
+                Assert.Equal("", OptManager.FermentDosing(full));
+                Assert.True(main.QueryValve(12));
             }
             finally
             {
+                Device.Stuck("");
                 Stop();
             }
         }
