@@ -18,10 +18,7 @@ namespace Ferment
         /// </summary>
         private void show(UserControl page)
         {
-            while (vContent.Controls.Count > 0)
-            {
-                vContent.Controls[0].Dispose();
-            }
+            ViewHelper.ClearControls(vContent);
             page.Dock = DockStyle.Fill;
             vContent.Controls.Add(page);
         }
@@ -40,6 +37,7 @@ namespace Ferment
                 show(new SettingPage());
             };
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

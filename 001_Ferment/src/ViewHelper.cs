@@ -31,6 +31,20 @@ namespace Ferment
                 key.Close();
             };
             key.ShowDialog();
+            key.Dispose();
+        }
+
+        /// <summary>
+        /// Disposes every control of the panel but keep, which is only taken out. A control that
+        /// is just removed is never disposed: its handles stay, and a page's timer goes on.
+        /// </summary>
+        public static void ClearControls(Control panel, Control keep = null)
+        {
+            panel.Controls.Remove(keep);
+            while (panel.Controls.Count > 0)
+            {
+                panel.Controls[0].Dispose();
+            }
         }
     }
 }

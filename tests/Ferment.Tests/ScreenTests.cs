@@ -36,7 +36,13 @@ namespace Ferment.Tests
                 });
                 Ui.Call(main, "vSetting_Click");
                 done();
-                Assert.IsType<SettingPage>(content.Controls.Cast<Control>().Single());
+                var setting = (SettingPage)content.Controls.Cast<Control>().Single();
+                // A view that the menu leaves is disposed, with its timer.
+                var views = Ui.Get<Panel>(setting, "vContent");
+                Ui.Call(setting, "VCom_Checked");
+                var com = views.Controls.Cast<Control>().Single();
+                Ui.Call(setting, "VSys_Checked");
+                Assert.True(com.IsDisposed);
                 Ui.Call(main, "vHome_Click");
                 Assert.IsType<HomePage>(content.Controls.Cast<Control>().Single());
             }
@@ -54,6 +60,11 @@ namespace Ferment.Tests
             var cards = Ui.Get<FlowLayoutPanel>(page, "vContent").Controls.Cast<Control>().ToList();
             Assert.Equal(new[] { "发酵罐1", "发酵罐2", "加药罐1" }, cards.Select(c => Ui.Get<Label>(c, "vTitle").Text));
             Assert.IsType<DosingCard>(cards[2]);
+            // A tank added while the page is shown gets its card.
+            FermentData.ToAdd(new FermentModel { No = 3 });
+            Ui.Call(page, "MTimer_Tick");
+            cards = Ui.Get<FlowLayoutPanel>(page, "vContent").Controls.Cast<Control>().ToList();
+            Assert.Equal(new[] { "发酵罐1", "发酵罐2", "发酵罐3", "加药罐1" }, cards.Select(c => Ui.Get<Label>(c, "vTitle").Text));
             page.Dispose();
         }
 

@@ -122,6 +122,7 @@ namespace Ferment.Controls
             }
             catch (Exception ex)
             {
+                DmUI.Toast.Show(ex.Message);
             }
         }
 
@@ -137,6 +138,7 @@ namespace Ferment.Controls
             }
             catch (Exception ex)
             {
+                DmUI.Toast.Show(ex.Message);
             }
         }
 
@@ -152,6 +154,7 @@ namespace Ferment.Controls
             }
             catch (Exception ex)
             {
+                DmUI.Toast.Show(ex.Message);
             }
         }
 
@@ -167,6 +170,7 @@ namespace Ferment.Controls
             }
             catch (Exception ex)
             {
+                DmUI.Toast.Show(ex.Message);
             }
         }
 

@@ -105,6 +105,7 @@ namespace Ferment.Controls
             }
             catch (Exception ex)
             {
+                DmUI.Toast.Show(ex.Message);
             }
         }
 

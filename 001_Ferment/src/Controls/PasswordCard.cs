@@ -44,6 +44,7 @@ namespace Ferment.Controls
                 f.Close();
             };
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void vNew_Click(object sender, EventArgs e)
@@ -56,6 +57,7 @@ namespace Ferment.Controls
                 f.Close();
             };
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

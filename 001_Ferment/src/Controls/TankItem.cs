@@ -50,12 +50,13 @@ namespace Ferment.Controls
                     f.Close();
                     DataUpdated?.Invoke();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Helps.Show(ex.Message);
                 }
             };
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }

@@ -20,6 +20,7 @@ namespace Ferment.Pages {
             mTimer.Interval = 500;
             mTimer.Tick += MTimer_Tick;
             mTimer.Start();
+            Disposed += (s, e) => mTimer.Dispose();
         }
         #region AJAX
         private void MTimer_Tick(object sender, EventArgs e) {
@@ -49,12 +50,13 @@ namespace Ferment.Pages {
                 mIsLoad = true;
             };
             f.ShowDialog();
+            f.Dispose();
         }
         #endregion
         #region VIEW
         private void loadData() {
             // vAdd is re-added right after clearing so it stays at index 0.
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent, vAdd);
             vContent.Controls.Add(vAdd);
 
             mList = ComData.GetList(-1);

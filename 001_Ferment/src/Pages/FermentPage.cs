@@ -23,6 +23,7 @@ namespace Ferment.Pages {
             f.SetData(data);
             f.Saved += reload;
             f.ShowDialog();
+            f.Dispose();
         }
         #endregion
         #region VIEW
@@ -33,7 +34,7 @@ namespace Ferment.Pages {
             BeginInvoke(new Action(loadData));
         }
         private void loadData() {
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent, vAdd);
             vContent.Controls.Add(vAdd);
             foreach (var v in FermentData.GetList()) {
                 var item = new TankItem {

@@ -37,8 +37,9 @@ namespace Ferment.Pages
         }
 
         /// <summary>
-        /// Each tick reloads both lists; cards are built only on the first tick that completes, and
-        /// are only updated after that.
+        /// Each tick reloads both lists; cards are built on the first tick that completes and again
+        /// after a tick that failed or a change in the number of tanks, and are only updated
+        /// otherwise.
         /// </summary>
         private void MTimer_Tick(object sender, EventArgs e)
         {
@@ -46,9 +47,9 @@ namespace Ferment.Pages
             {
                 mFerment = FermentData.GetList();
                 mDosing = DosingData.GetList();
-                if (!mIsInit)
+                if (!mIsInit || vContent.Controls.Count != mFerment.Count + mDosing.Count)
                 {
-                    vContent.Controls.Clear();
+                    ViewHelper.ClearControls(vContent);
                     for (int i = 0; i < mFerment.Count; i++)
                     {
                         Ferment.Controls.FermentCard ctrl = new Controls.FermentCard();
@@ -79,6 +80,7 @@ namespace Ferment.Pages
             }
             catch (Exception)
             {
+                mIsInit = false;
             }
         }
     }

@@ -20,9 +20,9 @@ namespace Ferment.Pages
         private void toFerment()
         {
             setItem(vFerment);
-            // Each switch discards the shown view and builds a fresh one, so views keep no state
+            // Each switch disposes the shown view and builds a fresh one, so views keep no state
             // between visits.
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent);
             vContent.Controls.Add(new FermentPage()
             {
                 Dock = DockStyle.Fill
@@ -37,7 +37,7 @@ namespace Ferment.Pages
         private void VDosing_Checked(object sender, EventArgs e)
         {
             setItem(vDosing);
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent);
             vContent.Controls.Add(new DosingPage()
             {
                 Dock = DockStyle.Fill
@@ -47,7 +47,7 @@ namespace Ferment.Pages
         private void VSys_Checked(object sender, EventArgs e)
         {
             setItem(vSys);
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent);
             vContent.Controls.Add(new SysPage()
             {
                 Dock = DockStyle.Fill
@@ -57,7 +57,7 @@ namespace Ferment.Pages
         private void VCom_Checked(object sender, EventArgs e)
         {
             setItem(vCom);
-            vContent.Controls.Clear();
+            ViewHelper.ClearControls(vContent);
             vContent.Controls.Add(new ComPage()
             {
                 Dock = DockStyle.Fill

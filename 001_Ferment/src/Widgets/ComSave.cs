@@ -97,6 +97,7 @@ namespace Ferment.Widgets {
                 key.Close();
             };
             key.ShowDialog();
+            key.Dispose();
         }
         #endregion
 

@@ -44,6 +44,7 @@ namespace Ferment.Widgets
                 numKey.Close();
             };
             numKey.ShowDialog();
+            numKey.Dispose();
         }
 
         private void vNum_Click(object sender, EventArgs e)
@@ -61,17 +62,18 @@ namespace Ferment.Widgets
             try
             {
                 // The port comes from the label text that the keypad limits to 1..999. A parse
-                // error or an unknown Id throws, and the catch drops it without any message.
+                // error or an unknown Id throws, and the catch shows it.
                 DeviceManager.Mains[this.mData.Id].OpenValve(ushort.Parse(vNum.Text));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
         private void DeviceMain_Load(object sender, EventArgs e)
         {
             // If SetData was not called, no log is hooked up. Every handler that reads mData.Id
-            // then fails inside its catch and does nothing.
+            // then fails inside its catch, which shows the error.
             if (null != this.mData)
             {
                 ((Com)DeviceManager.Mains[this.mData.Id]).Log += DeviceMain_Log;
@@ -103,8 +105,9 @@ namespace Ferment.Widgets
             {
                 DeviceManager.Mains[this.mData.Id].CloseValve(ushort.Parse(vNum.Text));
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 
@@ -123,8 +126,9 @@ namespace Ferment.Widgets
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 
@@ -141,8 +145,9 @@ namespace Ferment.Widgets
                     }
                 }
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 
@@ -154,8 +159,9 @@ namespace Ferment.Widgets
                 // in vOrderOpen_Click.
                 DeviceManager.Mains[this.mData.Id].OpenValve((ushort)0xFF00);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 
@@ -165,8 +171,9 @@ namespace Ferment.Widgets
             {
                 DeviceManager.Mains[this.mData.Id].CloseValve((ushort)0xFF00);
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 
@@ -199,8 +206,9 @@ namespace Ferment.Widgets
                 vBHigh.BackgroundImage = DeviceManager.Mains[this.mData.Id].BHigh ? Properties.Resources.circleo : Properties.Resources.circlec;
                 vBLow.BackgroundImage = DeviceManager.Mains[this.mData.Id].BLow ? Properties.Resources.circleo : Properties.Resources.circlec;
             }
-            catch (Exception)
+            catch (Exception ex)
             {
+                Toast.Show(ex.Message);
             }
         }
 

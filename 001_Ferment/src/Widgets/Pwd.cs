@@ -71,6 +71,7 @@ namespace Ferment.Widgets {
                 key.Close();
             };
             key.ShowDialog();
+            key.Dispose();
         }
 
         private void Pwd_Load(object sender, EventArgs e) {

@@ -70,6 +70,7 @@ namespace Pond.Controls
                 DataUpdated?.Invoke();
             };
             f.ShowDialog();
+            f.Dispose();
 
         }
 
@@ -85,19 +86,21 @@ namespace Pond.Controls
             f.SetMessage("确定删除？");
             f.OK += () =>
             {
-                // If ToDelete throws, the dialog stays open and DataUpdated is not raised.
+                // If ToDelete throws, the dialog stays open with the reason and DataUpdated is not
+                // raised.
                 try
                 {
                     ComData.ToDelete(mData.Id);
                     f.Close();
                     DataUpdated?.Invoke();
                 }
-                catch (Exception)
+                catch (Exception ex)
                 {
-
+                    Helps.Show(ex.Message);
                 }
             };
             f.ShowDialog();
+            f.Dispose();
         }
 
         private void vSetting_Click(object sender, EventArgs e)
@@ -105,6 +108,7 @@ namespace Pond.Controls
             var f = new Ferment.Widgets.DeviceMain();
             f.SetData(mData);
             f.ShowDialog();
+            f.Dispose();
         }
     }
 }
