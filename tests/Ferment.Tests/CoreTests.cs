@@ -44,6 +44,15 @@ namespace Ferment.Tests
         [Fact]
         public void StartOpensPortsAndPollsLevelsAndPh()
         {
+            // A task whose main is not built yet tries again each second, not at once; measured
+            // while no other thread polls a device.
+            var early = new ComTask(new ComModel { Id = 999, Kind = ComData.KIND_CTRL });
+            var cpu = Process.GetCurrentProcess().TotalProcessorTime;
+            early.Start();
+            Thread.Sleep(2000);
+            early.Stop();
+            Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromSeconds(1));
+
             var tank = Plant("AHigh=1 BLow=1");
             try
             {
@@ -54,14 +63,6 @@ namespace Ferment.Tests
                 Assert.True(col.IsOpen);
                 Assert.Equal(new[] { true, false, false, true }, new[] { main.AHigh, main.ALow, main.BHigh, main.BLow });
                 Assert.Equal(new[] { 7.12, 25.3 }, col.StatusDict[3].Data);
-
-                // A task whose main is not built yet tries again each second, not at once.
-                var early = new ComTask(new ComModel { Id = 999, Kind = ComData.KIND_CTRL });
-                var cpu = Process.GetCurrentProcess().TotalProcessorTime;
-                early.Start();
-                Thread.Sleep(2000);
-                early.Stop();
-                Assert.True(Process.GetCurrentProcess().TotalProcessorTime - cpu < TimeSpan.FromSeconds(1));
             }
             finally
             {
